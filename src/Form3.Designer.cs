@@ -33,7 +33,7 @@ namespace Cube_World_Launcher
 		// It can be modified using the Windows Form Designer.
 		// Do not modify it using the code editor.
 		[DebuggerStepThrough()]
-private void InitializeComponent()
+        private void InitializeComponent()
         {
             this.WebBrowser1 = new WebBrowser();
             this.Button1 = new Button();
@@ -83,13 +83,13 @@ private void InitializeComponent()
         internal virtual WebBrowser WebBrowser1
         {
             [DebuggerNonUserCode()]
-get
+            get
             {
                 return _WebBrowser1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
-set
+            set
             {
                 _WebBrowser1 = value;
             }
@@ -97,16 +97,17 @@ set
 
         [AccessedThroughProperty("Button1")]
         private Button _Button1;
-internal virtual Button Button1
+
+        internal virtual Button Button1
         {
             [DebuggerNonUserCode()]
-get
+            get
             {
                 return _Button1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
-set
+            set
             {
                 EventHandler value1 = new EventHandler(Button1_Click);
                 if (_Button1 != null)
