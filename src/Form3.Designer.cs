@@ -109,15 +109,15 @@ namespace Cube_World_Launcher
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler value1 = new EventHandler(Button1_Click);
+                EventHandler handler = new EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= value1;
+                    _Button1.Click -= handler;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += value1;
+                    _Button1.Click += handler;
                 }
             }
         }
