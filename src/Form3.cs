@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -33,23 +32,18 @@ namespace Cube_World_Launcher
 				// the list would grow.
 				if (__ENCList.Count == __ENCList.Capacity) {
 					var index = 0;
-					int i = 0;
-					int loopTo = __ENCList.Count - 1;
-					i = 0;
-					while (i <= loopTo) {
-						var wr = __ENCList[i];
-						if (wr.IsAlive) {
+					for (int i = 0; i < __ENCList.Count; i++) {
+						if (__ENCList[i].IsAlive) {
 							if (i != index)
 								__ENCList[index] = __ENCList[i];
 							index++;
 						}
-						i++;
 					}
 					// Everything from index on is a dead or already-copied entry.
 					__ENCList.RemoveRange(index, __ENCList.Count - index);
 					__ENCList.Capacity = __ENCList.Count;
 				}
-				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+				__ENCList.Add(new WeakReference(value));
 			}
 		}
 
