@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -27,8 +26,7 @@ namespace Cube_World_Launcher.My.Resources
             {
                 if (ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager temp = new ResourceManager("Cube_World_Launcher.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("Cube_World_Launcher.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -51,8 +49,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("bg", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("bg", resourceCulture);
             }
         }
 
@@ -60,8 +57,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("bg tiny", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("bg tiny", resourceCulture);
             }
         }
 
@@ -69,8 +65,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("cubebg", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("cubebg", resourceCulture);
             }
         }
 
@@ -78,8 +73,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("cubebg2", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("cubebg2", resourceCulture);
             }
         }
 
@@ -87,8 +81,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("rsz_bg", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("rsz_bg", resourceCulture);
             }
         }
 
@@ -96,8 +89,7 @@ namespace Cube_World_Launcher.My.Resources
         {
             get
             {
-                object obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("rsz_bg1", resourceCulture));
-                return (Bitmap)obj;
+                return (Bitmap)ResourceManager.GetObject("rsz_bg1", resourceCulture);
             }
         }
     }
