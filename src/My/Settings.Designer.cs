@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -17,7 +16,7 @@ namespace Cube_World_Launcher.My
 
         private static MySettings defaultInstance = (MySettings)global::System.Configuration.SettingsBase.Synchronized(new MySettings());
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         public MySettings()
